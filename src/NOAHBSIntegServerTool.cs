@@ -5,7 +5,6 @@ using NoahBSIntegServerTool.WebBrowser;
 using NoahBSIntegServerTool.ServerObject;
 using NoahBSIntegServerTool.ServerObject.Item.JobProcess;
 using NoahBSIntegServerTool.NOAHSC;
-using System.Windows.Forms;
 using PluginData;
 using NoahDataInterfaces;
 using Noah.NoahCfgDatabaseInterface;
